@@ -87,7 +87,7 @@ namespace Wup.Jce
             if (tType == typeof(string))
             {
                 this.Expect(type == JceStruct.STRING1 || type == JceStruct.STRING4, type, tType);
-                int iLength = (int)(type == JceStruct.STRING1 ? this.ReadBody(1) & 0xFF : this.ReadBody(4));
+                int iLength = this.ReadStringLength(type);
                 return Encoding.UTF8.GetString(this._vData, this.Take(iLength), iLength);
             }
             if (typeof(JceStruct).IsAssignableFrom(tType))
@@ -139,6 +139,14 @@ namespace Wup.Jce
                 throw new InvalidDataException("type " + type + " at tag " + tag + " does not fit the integer read");
             }
             return this.ReadBody(1 << type);
+        }
+
+        /// <summary>
+        /// A string's byte length: one unsigned byte for the short form, four bytes for the long one.
+        /// </summary>
+        private int ReadStringLength(byte type)
+        {
+            return (int)(type == JceStruct.STRING1 ? this.ReadBody(1) & 0xFF : this.ReadBody(4));
         }
 
         private int ReadCount()
@@ -211,10 +219,8 @@ namespace Wup.Jce
                     this.Take(8);
                     break;
                 case JceStruct.STRING1:
-                    this.Take((int)(this.ReadBody(1) & 0xFF));
-                    break;
                 case JceStruct.STRING4:
-                    this.Take((int)this.ReadBody(4));
+                    this.Take(this.ReadStringLength(type));
                     break;
                 case JceStruct.MAP:
                 case JceStruct.LIST:

@@ -44,27 +44,14 @@ namespace Wup.Jce
             if (l == 0)
             {
                 this.WriteHead(JceStruct.ZERO_TAG, tag);
+                return;
             }
-            else if (l >= sbyte.MinValue && l <= sbyte.MaxValue)
-            {
-                this.WriteHead(JceStruct.BYTE, tag);
-                this.WriteNumber(l, 1);
-            }
-            else if (l >= short.MinValue && l <= short.MaxValue)
-            {
-                this.WriteHead(JceStruct.SHORT, tag);
-                this.WriteNumber(l, 2);
-            }
-            else if (l >= int.MinValue && l <= int.MaxValue)
-            {
-                this.WriteHead(JceStruct.INT, tag);
-                this.WriteNumber(l, 4);
-            }
-            else
-            {
-                this.WriteHead(JceStruct.LONG, tag);
-                this.WriteNumber(l, 8);
-            }
+            byte type = l >= sbyte.MinValue && l <= sbyte.MaxValue ? JceStruct.BYTE
+                : l >= short.MinValue && l <= short.MaxValue ? JceStruct.SHORT
+                : l >= int.MinValue && l <= int.MaxValue ? JceStruct.INT
+                : JceStruct.LONG;
+            this.WriteHead(type, tag);
+            this.WriteNumber(l, 1 << type);
         }
 
         public void Write(double d, int tag)

@@ -45,8 +45,9 @@ namespace ZENTERIX.Tests
         {
             CloudGameBaseInfo tInfo = new CloudGameBaseInfo { sEvaluation = null, iIGNScore = 9, sSummary = null, sMasterGameId = "m" };
 
-            string sHex = Convert.ToHexString(Encode(tInfo));
-            CloudGameBaseInfo tBack = Decode(Encode(tInfo), new CloudGameBaseInfo());
+            byte[] vBytes = Encode(tInfo);
+            string sHex = Convert.ToHexString(vBytes);
+            CloudGameBaseInfo tBack = Decode(vBytes, new CloudGameBaseInfo());
 
             Assert.Contains("DCF00F09", sHex);
             Assert.EndsWith("F61C00F61D016D", sHex);
