@@ -84,7 +84,8 @@ namespace Wup.Jce
         }
 
         /// <summary>
-        /// Writes a message, a byte list or a list by the value's runtime type; a null is not written.
+        /// Writes a message, a byte list or a list by the value's runtime type; a null is not written, and a
+        /// null list element throws.
         /// </summary>
         public void Write<T>(T t, int tag)
         {
@@ -112,6 +113,10 @@ namespace Wup.Jce
                     this.Write(vList.Count, 0);
                     foreach (object oItem in vList)
                     {
+                        if (oItem == null)
+                        {
+                            throw new ArgumentException("the list at tag " + tag + " holds a null");
+                        }
                         this.Write(oItem, 0);
                     }
                     return;

@@ -98,6 +98,8 @@ namespace ZENTERIX.Tests
             Assert.False(tPageBack.tBaseInfo.bIsVertical);
             Assert.Equal(new List<byte> { 0, 0x7F, 0xFF }, tDecorationBack.vData);
             Assert.Equal(new List<string> { "a", "b" }, tQueuedBack.vOpType);
+            // A list has no tag to leave out, so a null element is refused rather than dropped from under its count.
+            Assert.Throws<ArgumentException>(() => Encode(new CloudGameConfigInfo { vLoadingGameDesc = new List<string> { "a", null } }));
         }
 
         [Fact]
