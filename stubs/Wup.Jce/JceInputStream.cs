@@ -58,12 +58,7 @@ namespace Wup.Jce
 
         public string Read(string s, int tag, bool isRequire)
         {
-            byte type;
-            if (!this.SkipToTag(tag, isRequire, out type))
-            {
-                return s;
-            }
-            return (string)this.ReadValue(typeof(string), type);
+            return this.Read<string>(s, tag, isRequire);
         }
 
         /// <summary>
