@@ -91,7 +91,7 @@ namespace ZENTERIX
 			this.iPopupStyle = _is.Read(this.iPopupStyle, 4, false);
 			// Passes the current value as the fallback. A missing tag 5 leaves the property as it
 			// was.
-			this.tBorderGroundFormat = (BulletBorderGroundFormat)_is.Read<BulletBorderGroundFormat>(this.tBorderGroundFormat, 5, false);
+			this.tBorderGroundFormat = _is.Read<BulletBorderGroundFormat>(this.tBorderGroundFormat, 5, false);
 		}
 		public override void Display(StringBuilder _os, int _level)
 		{

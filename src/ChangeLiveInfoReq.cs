@@ -60,7 +60,7 @@ namespace ZENTERIX
 		}
 		public override void ReadFrom(JceInputStream _is)
 		{
-			this.tId = (UserId)_is.Read<UserId>(this.tId, 0, false);
+			this.tId = _is.Read<UserId>(this.tId, 0, false);
 			this.iGameId = _is.Read(this.iGameId, 1, false);
 			this.iNewGameId = _is.Read(this.iNewGameId, 2, false);
 			this.sLiveDesc = _is.Read(this.sLiveDesc, 3, false);

@@ -71,7 +71,7 @@ namespace ZENTERIX
 		/// </summary>
 		public override void ReadFrom(JceInputStream _is)
 		{
-			this.tId = (UserId)_is.Read<UserId>(this.tId, 0, false);
+			this.tId = _is.Read<UserId>(this.tId, 0, false);
 			this.iBitRate = _is.Read(this.iBitRate, 1, false);
 			this.iResolution = _is.Read(this.iResolution, 2, false);
 			this.iFrameRate = _is.Read(this.iFrameRate, 3, false);

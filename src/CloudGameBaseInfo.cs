@@ -320,16 +320,15 @@ namespace ZENTERIX
 			this.sGamePackage = _is.Read(this.sGamePackage, 0, false);
 			this.sGameName = _is.Read(this.sGameName, 1, false);
 			this.sEngName = _is.Read(this.sEngName, 2, false);
-			// The cast matches the generic argument. A list is only replaced when tag 3 is
-			// present.
-			this.vGameKeyword = ((List<string>)_is.Read<List<string>>(this.vGameKeyword, 3, false));
+			// A list is only replaced when tag 3 is present.
+			this.vGameKeyword = _is.Read<List<string>>(this.vGameKeyword, 3, false);
 			this.sDesc = _is.Read(this.sDesc, 4, false);
 			this.sWebPic = _is.Read(this.sWebPic, 5, false);
 			this.sMobilePic = _is.Read(this.sMobilePic, 6, false);
-			this.vGameLabel = ((List<string>)_is.Read<List<string>>(this.vGameLabel, 7, false));
-			this.vGamePlatform = ((List<string>)_is.Read<List<string>>(this.vGamePlatform, 8, false));
-			this.vOpType = ((List<string>)_is.Read<List<string>>(this.vOpType, 9, false));
-			this.vLoginType = ((List<string>)_is.Read<List<string>>(this.vLoginType, 10, false));
+			this.vGameLabel = _is.Read<List<string>>(this.vGameLabel, 7, false);
+			this.vGamePlatform = _is.Read<List<string>>(this.vGamePlatform, 8, false);
+			this.vOpType = _is.Read<List<string>>(this.vOpType, 9, false);
+			this.vLoginType = _is.Read<List<string>>(this.vLoginType, 10, false);
 			this.bIsVertical = _is.Read(this.bIsVertical, 11, false);
 			this.iGameType = _is.Read(this.iGameType, 12, false);
 			this.iMouseType = _is.Read(this.iMouseType, 13, false);
@@ -338,12 +337,12 @@ namespace ZENTERIX
 			this.sSummary = _is.Read(this.sSummary, 16, false);
 			this.sDeveloper = _is.Read(this.sDeveloper, 17, false);
 			this.sPublisher = _is.Read(this.sPublisher, 18, false);
-			this.vPreviewInfo = ((List<CloudGamePreviewInfo>)_is.Read<List<CloudGamePreviewInfo>>(this.vPreviewInfo, 19, false));
+			this.vPreviewInfo = _is.Read<List<CloudGamePreviewInfo>>(this.vPreviewInfo, 19, false);
 			this.lPublishTime = _is.Read(this.lPublishTime, 20, false);
-			this.vCornerMark = ((List<CloudGameCoverCornerMark>)_is.Read<List<CloudGameCoverCornerMark>>(this.vCornerMark, 21, false));
+			this.vCornerMark = _is.Read<List<CloudGameCoverCornerMark>>(this.vCornerMark, 21, false);
 			this.dIGNScore = _is.Read(this.dIGNScore, 22, false);
 			this.iGameLoginType = _is.Read(this.iGameLoginType, 23, false);
-			this.vLabel = ((List<CloudGameClassifiedGameLibLabel>)_is.Read<List<CloudGameClassifiedGameLibLabel>>(this.vLabel, 24, false));
+			this.vLabel = _is.Read<List<CloudGameClassifiedGameLibLabel>>(this.vLabel, 24, false);
 			this.iMultiplayerNum = _is.Read(this.iMultiplayerNum, 25, false);
 			this.iTrialType = _is.Read(this.iTrialType, 26, false);
 			this.iCodeRateType = _is.Read(this.iCodeRateType, 27, false);

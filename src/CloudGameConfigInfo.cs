@@ -20,7 +20,7 @@ namespace ZENTERIX
 		public override void ReadFrom(JceInputStream _is)
 		{
 			// If tag 0 is missing, the list stays null on a new instance, not empty.
-			this.vLoadingGameDesc = ((List<string>)_is.Read<List<string>>(this.vLoadingGameDesc, 0, false));
+			this.vLoadingGameDesc = _is.Read<List<string>>(this.vLoadingGameDesc, 0, false);
 		}
 		public override void Display(StringBuilder _os, int _level)
 		{

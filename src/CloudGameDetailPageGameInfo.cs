@@ -35,7 +35,7 @@ namespace ZENTERIX
 		{
 			this.iQueueSize = _is.Read(this.iQueueSize, 0, false);
 			// A missing tag 1 leaves tBaseInfo unchanged.
-			this.tBaseInfo = (CloudGameBaseInfo)_is.Read<CloudGameBaseInfo>(this.tBaseInfo, 1, false);
+			this.tBaseInfo = _is.Read<CloudGameBaseInfo>(this.tBaseInfo, 1, false);
 		}
 		public override void Display(StringBuilder _os, int _level)
 		{

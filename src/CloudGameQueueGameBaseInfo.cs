@@ -110,9 +110,7 @@ namespace ZENTERIX
             _os.Write(this.sMobilePic, 3, false);
             _os.Write(this.bIsVertical, 4);
             _os.Write(this.iGameType, 5);
-            // The list is cast to object at tag 6, so the overload taking an object is used to
-            // write it.
-            _os.Write((object)this.vOpType, 6);
+            _os.Write(this.vOpType, 6);
             _os.Write(this.iCodeRateType, 7);
             _os.Write(this.iTrialType, 8);
             _os.Write(this.sTrialGuideAction, 9, false);
