@@ -1,5 +1,4 @@
 using System.Text;
-using ZENTERIX;
 using Wup.Jce;
 
 namespace ZENTERIX

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Text;
-using ZENTERIX;
 using Wup.Jce;
 
 namespace ZENTERIX
