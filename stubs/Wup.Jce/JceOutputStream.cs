@@ -70,7 +70,7 @@ namespace Wup.Jce
                 return;
             }
             byte[] vData = Encoding.UTF8.GetBytes(s);
-            if (vData.Length <= 255)
+            if (vData.Length <= byte.MaxValue)
             {
                 this.WriteHead(JceStruct.STRING1, tag);
                 this._buffer.WriteByte((byte)vData.Length);
@@ -89,8 +89,7 @@ namespace Wup.Jce
         /// </summary>
         public void Write<T>(T t, int tag)
         {
-            object o = t;
-            switch (o)
+            switch (t)
             {
                 case null:
                     return;
@@ -121,7 +120,7 @@ namespace Wup.Jce
                     }
                     return;
                 default:
-                    throw new ArgumentException("cannot write a " + o.GetType().Name + " at tag " + tag);
+                    throw new ArgumentException("cannot write a " + t.GetType().Name + " at tag " + tag);
             }
         }
 
